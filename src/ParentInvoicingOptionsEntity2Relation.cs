@@ -2,38 +2,9 @@ namespace Reports
 {
     using System;
     using System.Collections.Generic;
-    using EBP.Framework.Windows.DevUtils.ReportUtils;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Common.Attributes;
-    using EBP.Client;
-    using EBP.Client.Services;
-    using EBP.Client.Entities;
-    using EBP.Client.Services.Accessors;
-    using EBP.Client.Outils;
-    using EBP.Client.Entities.Proxies;
-    using EBP.Client.Services.Collection;
-    using EBP.Client.Entities.Reports;
-    using EBP.Client.Framework.Helpers.StockTransfers;
-    using EBP.Client.Framework.Accounting;
-    using EBP.Client.Entities.Reports.Accounting;
-    using EBP.Framework.Common.Collections;
-    using EBP.Framework.Common.Enums;
-    using EBP.Framework.Common.Enums.Resource;
-    using EBP.Framework.Common.Interfaces.Fabricators;
-    using EBP.Framework.Common.Resource;
-    using EBP.Framework.Common.Utils;
-    using EBP.Framework.Common.WCF.Entities;
-    using EBP.Framework.DatabasePatcher.Datamodels.Models.Entities;
-    using EBP.Framework.DatabasePatcher.Helpers;
-    using EBP.Framework.Locator;
-    using EBP.Framework.Windows.Forms.Grid;
-    using EBP.Framework.Windows.DevUtils;
-    using EBP.Framework.Windows.DevUtils.ReportUtils.Dictionary;
-    using RSDictionary=EBP.Framework.Windows.DevUtils.ReportUtils.Dictionary;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Preview;
     
     public partial class Report
     {

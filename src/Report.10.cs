@@ -3,10 +3,8 @@
 namespace Reports
 {
     using System.Collections.Generic;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

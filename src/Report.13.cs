@@ -1,16 +1,14 @@
 using System;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using Stimulsoft.Base.Design;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// Typed view over one row of the options data source. Each property reads its column
@@ -19,7 +17,7 @@ namespace Reports
         /// property to its column, not the property name. Renaming a property keeps the read
         /// working. Editing a key means the column must be renamed to match, spelling included.
         /// </summary>
-        public class ParentInvoicingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
+        public partial class ParentInvoicingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
         {
             public virtual string OlapOptions_ServerName
             {
@@ -491,91 +489,91 @@ namespace Reports
             /// Third shop block. Its keys mirror the second block one for one under a different
             /// prefix.
             /// </summary>
-            public virtual bool EcommerceOptions_Privivan_Enabled
+            public virtual bool EcommerceOptions_Ebp_Enabled
             {
                 get
                 {
-                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.Enabled"], typeof(bool), true)));
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.Enabled"], typeof(bool), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_WebSiteUri
+            public virtual string EcommerceOptions_Ebp_WebSiteUri
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.WebSiteUri"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.WebSiteUri"], typeof(string), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_WebSiteName
+            public virtual string EcommerceOptions_Ebp_WebSiteName
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.WebSiteName"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.WebSiteName"], typeof(string), true)));
                 }
             }
             
-            public virtual bool EcommerceOptions_Privivan_AllowSendImage
+            public virtual bool EcommerceOptions_Ebp_AllowSendImage
             {
                 get
                 {
-                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.AllowSendImage"], typeof(bool), true)));
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.AllowSendImage"], typeof(bool), true)));
                 }
             }
             
-            public virtual System.Guid EcommerceOptions_Privivan_StorehouseId
+            public virtual System.Guid EcommerceOptions_Ebp_StorehouseId
             {
                 get
                 {
-                    return ((System.Guid)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.StorehouseId"], typeof(System.Guid), true)));
+                    return ((System.Guid)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.StorehouseId"], typeof(System.Guid), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_WebServiceUrl
+            public virtual string EcommerceOptions_Ebp_WebServiceUrl
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.WebServiceUrl"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.WebServiceUrl"], typeof(string), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_AdministratorLogin
+            public virtual string EcommerceOptions_Ebp_AdministratorLogin
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.AdministratorLogin"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.AdministratorLogin"], typeof(string), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_AdministratorPassword
+            public virtual string EcommerceOptions_Ebp_AdministratorPassword
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.AdministratorPassword"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.AdministratorPassword"], typeof(string), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_ShopName
+            public virtual string EcommerceOptions_Ebp_ShopName
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.ShopName"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.ShopName"], typeof(string), true)));
                 }
             }
             
-            public virtual string EcommerceOptions_Privivan_ApplicationPassword
+            public virtual string EcommerceOptions_Ebp_ApplicationPassword
             {
                 get
                 {
-                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.ApplicationPassword"], typeof(string), true)));
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.ApplicationPassword"], typeof(string), true)));
                 }
             }
             
-            public virtual bool EcommerceOptions_Privivan_IsCustomVat
+            public virtual bool EcommerceOptions_Ebp_IsCustomVat
             {
                 get
                 {
-                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Privivan.IsCustomVat"], typeof(bool), true)));
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Ebp.IsCustomVat"], typeof(bool), true)));
                 }
             }
             

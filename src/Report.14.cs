@@ -4,18 +4,11 @@ namespace Reports
 
 	using EBP.Framework.Windows.Report;
 	using System;
-	using Stimulsoft.Report.QueryBuilder;
 	using System.Drawing.Design;
-	using Stimulsoft.Database;
 	
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Components.Design;
-	using Stimulsoft.Report.Chart;
-	using Stimulsoft.Report.CrossTab;
 	using Stimulsoft.Report.Dictionary;
-	using Stimulsoft.Report.Export;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Base;
 	

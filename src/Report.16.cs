@@ -1,11 +1,8 @@
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
-using EBP.Client.Common.BusinessLogic.Entities;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Check;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Design;

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Base.Json;
 
 namespace Reports
 {

@@ -1,13 +1,9 @@
 using System;
 using Stimulsoft.Report;
-using Stimulsoft.Base.Design;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Base.Drawing;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 namespace Reports
 {
@@ -591,91 +587,91 @@ namespace Reports
             /// This block repeats the previous shop's field list under a different prefix. Keep the
             /// property names and key suffixes in step when either block changes.
             /// </summary>
-            public virtual bool EcommerceOptions_Privivan_Enabled
+            public virtual bool EcommerceOptions_Ebp_Enabled
             {
                 get
                 {
-                    return (bool)StiReport.ChangeType(base["EcommerceOptions.Privivan.Enabled"], typeof(bool), true);
+                    return (bool)StiReport.ChangeType(base["EcommerceOptions.Ebp.Enabled"], typeof(bool), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_WebSiteUri
+            public virtual string EcommerceOptions_Ebp_WebSiteUri
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.WebSiteUri"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.WebSiteUri"], typeof(string), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_WebSiteName
+            public virtual string EcommerceOptions_Ebp_WebSiteName
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.WebSiteName"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.WebSiteName"], typeof(string), true);
                 }
             }
 
-            public virtual bool EcommerceOptions_Privivan_AllowSendImage
+            public virtual bool EcommerceOptions_Ebp_AllowSendImage
             {
                 get
                 {
-                    return (bool)StiReport.ChangeType(base["EcommerceOptions.Privivan.AllowSendImage"], typeof(bool), true);
+                    return (bool)StiReport.ChangeType(base["EcommerceOptions.Ebp.AllowSendImage"], typeof(bool), true);
                 }
             }
 
-            public virtual Guid EcommerceOptions_Privivan_StorehouseId
+            public virtual Guid EcommerceOptions_Ebp_StorehouseId
             {
                 get
                 {
-                    return (Guid)StiReport.ChangeType(base["EcommerceOptions.Privivan.StorehouseId"], typeof(Guid), true);
+                    return (Guid)StiReport.ChangeType(base["EcommerceOptions.Ebp.StorehouseId"], typeof(Guid), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_WebServiceUrl
+            public virtual string EcommerceOptions_Ebp_WebServiceUrl
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.WebServiceUrl"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.WebServiceUrl"], typeof(string), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_AdministratorLogin
+            public virtual string EcommerceOptions_Ebp_AdministratorLogin
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.AdministratorLogin"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.AdministratorLogin"], typeof(string), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_AdministratorPassword
+            public virtual string EcommerceOptions_Ebp_AdministratorPassword
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.AdministratorPassword"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.AdministratorPassword"], typeof(string), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_ShopName
+            public virtual string EcommerceOptions_Ebp_ShopName
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.ShopName"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.ShopName"], typeof(string), true);
                 }
             }
 
-            public virtual string EcommerceOptions_Privivan_ApplicationPassword
+            public virtual string EcommerceOptions_Ebp_ApplicationPassword
             {
                 get
                 {
-                    return (string)StiReport.ChangeType(base["EcommerceOptions.Privivan.ApplicationPassword"], typeof(string), true);
+                    return (string)StiReport.ChangeType(base["EcommerceOptions.Ebp.ApplicationPassword"], typeof(string), true);
                 }
             }
 
-            public virtual bool EcommerceOptions_Privivan_IsCustomVat
+            public virtual bool EcommerceOptions_Ebp_IsCustomVat
             {
                 get
                 {
-                    return (bool)StiReport.ChangeType(base["EcommerceOptions.Privivan.IsCustomVat"], typeof(bool), true);
+                    return (bool)StiReport.ChangeType(base["EcommerceOptions.Ebp.IsCustomVat"], typeof(bool), true);
                 }
             }
 

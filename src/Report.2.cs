@@ -6,10 +6,8 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Styles;
 using System.Data;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Database;
 using Stimulsoft.Base;
 using Stimulsoft.Report.Engine;
 

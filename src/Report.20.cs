@@ -16,7 +16,7 @@ namespace Reports
     /// <summary>
     /// Summary description for Report.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         #region Classes
 

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace Reports

@@ -12,19 +12,11 @@ namespace Reports
 	using System.Windows.Forms;
 	using System.Xml.XPath;
 	using Stimulsoft.Base;
-	using Stimulsoft.Base.Chart;
-	using Stimulsoft.Base.Json.Linq;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Base.Localization;
 	using EBP.Framework.Windows.Report;
-	using Stimulsoft.Report.Chart;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Dialogs;
-	using Stimulsoft.Report.Export;
-	using Stimulsoft.Report.Olap;
 	using Stimulsoft.Report.Print;
-	using Stimulsoft.Report.Units;
 	
 	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{

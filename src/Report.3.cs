@@ -5,22 +5,12 @@ using System.Collections.Generic;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 
-using EBP.Framework.Services.Common;
-using EBP.Framework.Services.Common.Commun;
-using EBP.Framework.Services.Invoicing;
-using EBP.Framework.Services.Accountancy;
-using EBP.Framework.Services.FiscalYear;
-using EBP.Framework.Services.Sales;
-using EBP.Framework.Services.Common.Tools;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Diagnostics;
-using EBP.Framework.Services.Common.Internationalization;
 
 namespace Reports
 {

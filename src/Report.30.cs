@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Base.Localization;
-using ClientBaseAutomationClasses;
 using EBP.Framework.Windows.Report;
 namespace Reports
 {

@@ -1,10 +1,7 @@
 using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using EBP.Framework.Common.Toolkit;
-using EBP.Framework.Common.Toolkit.PeriodControl;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Toolkit.WorkspaceControl;
 using Stimulsoft.Report.Dictionary;
 
 namespace Reports

@@ -8,7 +8,7 @@ namespace Reports
         /// the current row afresh on every access, with no cached copy, so a value always follows
         /// the row the data source is positioned on.
         /// </summary>
-        public class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             /// <summary>
             /// This property exposes only the readable text of the remittance piece number mode. No

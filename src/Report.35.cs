@@ -3,7 +3,6 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Styles;
     using System;
     using System.CodeDom.Compiler;
     using System.Drawing.Design;
@@ -15,10 +14,7 @@ namespace Reports
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Chart;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.ShapeTypes;
     using Stimulsoft.Report.Dictionary;

@@ -2,7 +2,6 @@ namespace Reports
 {
     using System;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

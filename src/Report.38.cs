@@ -1,12 +1,6 @@
 using EBP.Framework;
-using EBP.Framework.Data;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Controls.Stimulsoft;
-using EBP.Framework.Windows.Dao;
-using EBP.Framework.Windows.Globalization;
 using EBP.Framework.Windows.Report;
-using EBPApplicativeFramework;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using System;

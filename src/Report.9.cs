@@ -2,7 +2,6 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
-    using Stimulsoft.Controls.Win.DotNetBar;
     using Stimulsoft.Report;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
@@ -10,10 +9,8 @@ namespace Reports
     using Stimulsoft.Report.Components;
     using System.Drawing.Printing;
     using System.Drawing;
-    using Stimulsoft.Report.Units;
     using System.ComponentModel;
     using Stimulsoft.Report.Dictionary;
-    using Dashboard = Stimulsoft.Report.Dashboard;
 
     /// <summary>
     /// Description résumée de Report.

@@ -6,13 +6,7 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Units;
-using Stimulsoft.Report.Styles;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Data.Tools;
-using PRIVIVAN.Framework.Windows.Report.Tools;
+using EBP.Framework.Windows.Report;
 
 
 #endregion

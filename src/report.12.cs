@@ -1,25 +1,15 @@
 using System;
 using System.Drawing.Printing;
-using PRIVIVAN.Framework.Common.Base;
-using PRIVIVAN.Framework.Common.Windows.Script;
-using PRIVIVAN.Framework.Common.Windows.Report;
-using PRIVIVAN.Framework.Common.ComponentModel;
-using PRIVIVAN.Framework.Common.Classes;
-using PRIVIVAN.Framework.Server.Report;
-using PRIVIVAN.Sales.Etat_du_stock;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Mail;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Components;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public partial class ParentInvoicingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
         {
