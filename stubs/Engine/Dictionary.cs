@@ -57,14 +57,11 @@ namespace Stimulsoft.Report.Dictionary
         {
             NameInSource = nameInSource;
             Name = name;
-            Alias = alias;
         }
 
         public string NameInSource { get; }
 
         public string Name { get; }
-
-        public string Alias { get; }
 
         public StiDataColumnsCollection Columns { get; } = new StiDataColumnsCollection();
 
@@ -144,7 +141,6 @@ namespace Stimulsoft.Report.Dictionary
         {
             NameInSource = nameInSource;
             ParentSource = parentSource;
-            ChildSource = childSource;
             ParentColumns = parentColumns;
             ChildColumns = childColumns;
         }
@@ -152,8 +148,6 @@ namespace Stimulsoft.Report.Dictionary
         public string NameInSource { get; }
 
         public StiDataSource ParentSource { get; }
-
-        public StiDataSource ChildSource { get; }
 
         public string[] ParentColumns { get; }
 

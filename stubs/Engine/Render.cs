@@ -15,9 +15,6 @@ namespace Stimulsoft.Report.Engine
     {
         public string Name { get; set; }
 
-        /// <summary>Distance from the top of the page's printable area.</summary>
-        public double Top { get; set; }
-
         public List<StiRenderedText> Texts { get; } = new List<StiRenderedText>();
     }
 
@@ -115,7 +112,7 @@ namespace Stimulsoft.Report.Engine
 
         private void Add(StiBand band)
         {
-            var rendered = new StiRenderedBand { Name = band.Name, Top = top };
+            var rendered = new StiRenderedBand { Name = band.Name };
             rendered.Texts.AddRange(band.Components.OfType<StiText>().Select(text => text.Render(report)));
             current.Bands.Add(rendered);
             top += band.ClientRectangle.Height;
