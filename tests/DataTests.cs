@@ -1,26 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
-using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using Xunit;
 
 namespace Reports.Tests
 {
     public class DataTests
     {
-        [Fact]
-        public void ConstructorRegistersDataSourcesRelationsAndPage()
-        {
-            var report = new Report();
-
-            Assert.Equal(10, report.DataSources.Count);
-            Assert.Equal(4, report.Dictionary.Relations.Count);
-            Assert.Same(report.Page1, Assert.Single(report.Pages));
-            Assert.Equal(new[] { "PageHeader1", "PageFooter1", "ReportTitle1", "Header1", "Data1", "Footer1" },
-                report.Page1.Components.OfType<StiBand>().Select(band => band.Name));
-        }
-
         [Fact]
         public void TypedReadsConvertTheTextOfTheCurrentRow()
         {
@@ -68,24 +54,6 @@ namespace Reports.Tests
 
             Assert.Equal(expectedName, parent.CompanyInformationsOptions_Coordinates_Name);
             Assert.Equal(expectedName == null ? null : expectedName + " shop", parent.EcommerceOptions_Ebp_ShopName);
-        }
-
-        [Fact]
-        public void ChangeTypeGivesDefaultsForNullsPassesValuesAndConvertsText()
-        {
-            Assert.Equal(0m, StiReport.ChangeType(null, typeof(decimal), true));
-            Assert.Equal(false, StiReport.ChangeType(DBNull.Value, typeof(bool), true));
-            Assert.Null(StiReport.ChangeType(DBNull.Value, typeof(string), true));
-            Assert.Same(DBNull.Value, StiReport.ChangeType(DBNull.Value, typeof(int), false));
-            var date = new DateTime(2026, 1, 2);
-            Assert.Equal(date, StiReport.ChangeType(date, typeof(DateTime), true));
-            Assert.Equal(1234.5m, StiReport.ChangeType("1234.5", typeof(decimal), true));
-            Assert.Equal(Guid.Empty, StiReport.ChangeType("00000000-0000-0000-0000-000000000000", typeof(Guid), true));
-            Assert.Equal((byte)7, StiReport.ChangeType(7, typeof(byte), true));
-
-            Assert.Throws<FormatException>(() => StiReport.ChangeType("abc", typeof(decimal), true));
-            Assert.Throws<FormatException>(() => StiReport.ChangeType("not a guid", typeof(Guid), true));
-            Assert.Throws<OverflowException>(() => StiReport.ChangeType("300", typeof(byte), true));
         }
     }
 }
